@@ -992,5 +992,298 @@ namespace Reports
             e.Value = GSTDetailRpt.LedgerNo;
         }
         #endregion Calc
+
+        /// <summary>
+        /// Creates the page, its bands and their texts, and hangs every handler above on its event.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.GSTDetailRpt = new GST_Detail.GSTDetailRptDataSource();
+            this.DataSources.Add(this.GSTDetailRpt);
+            this.EndRender += new System.EventHandler(this.GST_DetailWordsToEnd__EndRender);
+            this.Page1 = new Stimulsoft.Report.Components.StiPage();
+            this.Page1.PageHeight = 27.7;
+            // PageHeaderBand1
+            this.PageHeaderBand1 = new Stimulsoft.Report.Components.StiPageHeaderBand();
+            this.PageHeaderBand1.Height = 2.8;
+            this.Text5 = new Stimulsoft.Report.Components.StiText();
+            this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text5__GetValue);
+            this.Text9 = new Stimulsoft.Report.Components.StiText();
+            this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
+            this.Text10 = new Stimulsoft.Report.Components.StiText();
+            this.Text10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text10__GetValue);
+            this.Text12 = new Stimulsoft.Report.Components.StiText();
+            this.Text12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text12__GetValue);
+            this.Text6 = new Stimulsoft.Report.Components.StiText();
+            this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text6__GetValue);
+            this.Text7 = new Stimulsoft.Report.Components.StiText();
+            this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text7__GetValue);
+            this.Text17 = new Stimulsoft.Report.Components.StiText();
+            this.Text17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text17__GetValue);
+            this.Text8 = new Stimulsoft.Report.Components.StiText();
+            this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
+            this.Text11 = new Stimulsoft.Report.Components.StiText();
+            this.Text11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
+            this.Text19 = new Stimulsoft.Report.Components.StiText();
+            this.Text19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
+            this.Text15 = new Stimulsoft.Report.Components.StiText();
+            this.Text15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text15__GetValue);
+            this.Text29 = new Stimulsoft.Report.Components.StiText();
+            this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
+            this.PageHeaderBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.Text5,
+                this.Text9,
+                this.Text10,
+                this.Text12,
+                this.Text6,
+                this.Text7,
+                this.Text17,
+                this.Text8,
+                this.Text11,
+                this.Text19,
+                this.Text15,
+                this.Text29});
+            // GroupHeaderBand1
+            this.GroupHeaderBand1 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+            this.GroupHeaderBand1.Height = 0.6;
+            this.GroupHeaderBand1.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand1__GetValue);
+            this.GroupHeaderBand1.BeginRender += new System.EventHandler(this.GroupHeaderBand1__BeginRender);
+            this.GroupHeaderBand1.Rendering += new System.EventHandler(this.GroupHeaderBand1__Rendering);
+            this.GroupHeaderBand1.EndRender += new System.EventHandler(this.GroupHeaderBand1__EndRender);
+            this.Text1 = new Stimulsoft.Report.Components.StiText();
+            this.Text1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text1__GetValue);
+            this.GroupHeaderBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.Text1});
+            // GroupHeaderBand2
+            this.GroupHeaderBand2 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+            this.GroupHeaderBand2.Height = 0.5;
+            this.GroupHeaderBand2.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand2__GetValue);
+            this.GroupHeaderBand2.BeginRender += new System.EventHandler(this.GroupHeaderBand2__BeginRender);
+            this.GroupHeaderBand2.Rendering += new System.EventHandler(this.GroupHeaderBand2__Rendering);
+            this.GroupHeaderBand2.EndRender += new System.EventHandler(this.GroupHeaderBand2__EndRender);
+            this.Text2 = new Stimulsoft.Report.Components.StiText();
+            this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text2__GetValue);
+            this.GroupHeaderBand2.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.Text2});
+            // HeaderGSTDetailRpt
+            this.HeaderGSTDetailRpt = new Stimulsoft.Report.Components.StiHeaderBand();
+            this.HeaderGSTDetailRpt.Height = 0.2;
+            // DataGSTDetailRpt
+            this.DataGSTDetailRpt = new Stimulsoft.Report.Components.StiDataBand();
+            this.DataGSTDetailRpt.Height = 0.5;
+            this.DataGSTDetailRpt.DataSourceName = "GSTDetailRpt";
+            this.DataGSTDetailRpt.GetFilter += new Stimulsoft.Report.Events.StiFilterEventHandler(this.DataGSTDetailRpt__GetFilter);
+            this.Text3 = new Stimulsoft.Report.Components.StiText();
+            this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text3__GetValue);
+            this.Text3.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text3__GetHyperlink);
+            this.Text3.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text3__GetTag);
+            this.Text4 = new Stimulsoft.Report.Components.StiText();
+            this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text4__GetValue);
+            this.Text4.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text4__GetHyperlink);
+            this.Text4.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text4__GetTag);
+            this.Text13 = new Stimulsoft.Report.Components.StiText();
+            this.Text13.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text13__GetValue);
+            this.Text13.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text13__GetHyperlink);
+            this.Text13.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text13__GetTag);
+            this.Text14 = new Stimulsoft.Report.Components.StiText();
+            this.Text14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text14__GetValue);
+            this.Text14.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text14__GetHyperlink);
+            this.Text14.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text14__GetTag);
+            this.Text18 = new Stimulsoft.Report.Components.StiText();
+            this.Text18.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
+            this.Text18.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text18__GetHyperlink);
+            this.Text18.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text18__GetTag);
+            this.Text16 = new Stimulsoft.Report.Components.StiText();
+            this.Text16.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
+            this.Text16.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text16__GetHyperlink);
+            this.Text16.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text16__GetTag);
+            this.Text20 = new Stimulsoft.Report.Components.StiText();
+            this.Text20.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
+            this.Text20.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text20__GetHyperlink);
+            this.Text20.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text20__GetTag);
+            this.Text30 = new Stimulsoft.Report.Components.StiText();
+            this.Text30.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text30__GetValue);
+            this.Text30.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text30__GetHyperlink);
+            this.Text30.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text30__GetTag);
+            this.DataGSTDetailRpt.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.Text3,
+                this.Text4,
+                this.Text13,
+                this.Text14,
+                this.Text18,
+                this.Text16,
+                this.Text20,
+                this.Text30});
+            // FooterGSTDetailRpt
+            this.FooterGSTDetailRpt = new Stimulsoft.Report.Components.StiFooterBand();
+            this.FooterGSTDetailRpt.Height = 0.2;
+            // GroupFooterBand1
+            this.GroupFooterBand1 = new Stimulsoft.Report.Components.StiGroupFooterBand();
+            this.GroupFooterBand1.Height = 0.6;
+            this.Text21 = new Stimulsoft.Report.Components.StiText();
+            this.Text21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text21__GetValue);
+            this.Text22 = new Stimulsoft.Report.Components.StiText();
+            this.Text22.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text22.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text22__GetValue);
+            this.Text22_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text27 = new Stimulsoft.Report.Components.StiText();
+            this.Text27.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text27.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text27__GetValue);
+            this.Text27_Sum1 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text27_Sum2 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text25 = new Stimulsoft.Report.Components.StiText();
+            this.Text25.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
+            this.Text25_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.GroupFooterBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.Text21,
+                this.Text22,
+                this.Text27,
+                this.Text25});
+            // GroupFooterBand2
+            this.GroupFooterBand2 = new Stimulsoft.Report.Components.StiGroupFooterBand();
+            this.GroupFooterBand2.Height = 0.8;
+            this.Text23 = new Stimulsoft.Report.Components.StiText();
+            this.Text23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text23__GetValue);
+            this.Text24 = new Stimulsoft.Report.Components.StiText();
+            this.Text24.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text24.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text24__GetValue);
+            this.Text24_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text28 = new Stimulsoft.Report.Components.StiText();
+            this.Text28.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text28.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text28__GetValue);
+            this.Text28_Sum1 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text28_Sum2 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text26 = new Stimulsoft.Report.Components.StiText();
+            this.Text26.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text26.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text26__GetValue);
+            this.Text26_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.GroupFooterBand2.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.Text23,
+                this.Text24,
+                this.Text28,
+                this.Text26});
+            // GroupHeaderBand3
+            this.GroupHeaderBand3 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+            this.GroupHeaderBand3.Height = 0.6;
+            this.GroupHeaderBand3.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand3__GetValue);
+            this.GroupHeaderBand3.Rendering += new System.EventHandler(this.GroupHeaderBand3__Rendering);
+            this.Text31 = new Stimulsoft.Report.Components.StiText();
+            this.Text31.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text31__GetValue);
+            this.GroupHeaderBand3.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.Text31});
+            // GroupHeaderBand4
+            this.GroupHeaderBand4 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+            this.GroupHeaderBand4.Height = 0.5;
+            this.GroupHeaderBand4.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand4__GetValue);
+            this.GroupHeaderBand4.BeginRender += new System.EventHandler(this.GroupHeaderBand4__BeginRender);
+            this.GroupHeaderBand4.EndRender += new System.EventHandler(this.GroupHeaderBand4__EndRender);
+            this.Text32 = new Stimulsoft.Report.Components.StiText();
+            this.Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
+            this.GroupHeaderBand4.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.Text32});
+            // HeaderBand1
+            this.HeaderBand1 = new Stimulsoft.Report.Components.StiHeaderBand();
+            this.HeaderBand1.Height = 0.2;
+            // DataBand1
+            this.DataBand1 = new Stimulsoft.Report.Components.StiDataBand();
+            this.DataBand1.Height = 0.5;
+            this.DataBand1.DataSourceName = "GSTDetailRpt";
+            this.DataBand1.GetFilter += new Stimulsoft.Report.Events.StiFilterEventHandler(this.DataBand1__GetFilter);
+            this.Text33 = new Stimulsoft.Report.Components.StiText();
+            this.Text33.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text33__GetValue);
+            this.Text33.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text33__GetHyperlink);
+            this.Text33.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text33__GetTag);
+            this.Text34 = new Stimulsoft.Report.Components.StiText();
+            this.Text34.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text34__GetValue);
+            this.Text34.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text34__GetHyperlink);
+            this.Text34.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text34__GetTag);
+            this.Text35 = new Stimulsoft.Report.Components.StiText();
+            this.Text35.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text35__GetValue);
+            this.Text35.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text35__GetHyperlink);
+            this.Text35.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text35__GetTag);
+            this.Text36 = new Stimulsoft.Report.Components.StiText();
+            this.Text36.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text36__GetValue);
+            this.Text36.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text36__GetHyperlink);
+            this.Text36.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text36__GetTag);
+            this.Text37 = new Stimulsoft.Report.Components.StiText();
+            this.Text37.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text37.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text37__GetValue);
+            this.Text37.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text37__GetHyperlink);
+            this.Text37.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text37__GetTag);
+            this.Text38 = new Stimulsoft.Report.Components.StiText();
+            this.Text38.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text38.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text38__GetValue);
+            this.Text38.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text38__GetHyperlink);
+            this.Text38.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text38__GetTag);
+            this.Text39 = new Stimulsoft.Report.Components.StiText();
+            this.Text39.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text39.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text39__GetValue);
+            this.Text39.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text39__GetHyperlink);
+            this.Text39.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text39__GetTag);
+            this.Text40 = new Stimulsoft.Report.Components.StiText();
+            this.Text40.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text40__GetValue);
+            this.Text40.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text40__GetHyperlink);
+            this.Text40.GetTag += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text40__GetTag);
+            this.DataBand1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.Text33,
+                this.Text34,
+                this.Text35,
+                this.Text36,
+                this.Text37,
+                this.Text38,
+                this.Text39,
+                this.Text40});
+            // FooterBand1
+            this.FooterBand1 = new Stimulsoft.Report.Components.StiFooterBand();
+            this.FooterBand1.Height = 0.2;
+            // GroupFooterBand3
+            this.GroupFooterBand3 = new Stimulsoft.Report.Components.StiGroupFooterBand();
+            this.GroupFooterBand3.Height = 0.6;
+            this.Text41 = new Stimulsoft.Report.Components.StiText();
+            this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
+            this.Text42 = new Stimulsoft.Report.Components.StiText();
+            this.Text42.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text42.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text42__GetValue);
+            this.Text42_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text44 = new Stimulsoft.Report.Components.StiText();
+            this.Text44.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
+            this.Text44_Sum1 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text44_Sum2 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text43 = new Stimulsoft.Report.Components.StiText();
+            this.Text43.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(2, ",");
+            this.Text43.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text43__GetValue);
+            this.Text43_Sum1 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.Text43_Sum2 = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
+            this.GroupFooterBand3.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.Text41,
+                this.Text42,
+                this.Text44,
+                this.Text43});
+            this.Page1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+                this.PageHeaderBand1,
+                this.GroupHeaderBand1,
+                this.GroupHeaderBand2,
+                this.HeaderGSTDetailRpt,
+                this.DataGSTDetailRpt,
+                this.FooterGSTDetailRpt,
+                this.GroupFooterBand1,
+                this.GroupFooterBand2,
+                this.GroupHeaderBand3,
+                this.GroupHeaderBand4,
+                this.HeaderBand1,
+                this.DataBand1,
+                this.FooterBand1,
+                this.GroupFooterBand3});
+            this.Page1_Watermark = new Stimulsoft.Report.Components.StiWatermark();
+            this.Page1.Watermark = this.Page1_Watermark;
+            this.Pages.Add(this.Page1);
+            this.GST_Detail_PrinterSettings = new Stimulsoft.Report.Print.StiPrinterSettings();
+            this.PrinterSettings = this.GST_Detail_PrinterSettings;
+        }
     }
 }
