@@ -129,11 +129,11 @@ namespace Stimulsoft.Report
                     rows.Add(row);
             }
 
-            object[] previous = null;
+            object[] previous = null, current = rows.Count > 0 ? GroupValues(groups, source, rows[0]) : null;
             for (int k = 0; k < rows.Count; k++)
             {
                 object[] next = k + 1 < rows.Count ? GroupValues(groups, source, rows[k + 1]) : null;
-                object[] current = GroupValues(groups, source, rows[k]);
+                source.Position = rows[k];
                 bool starts = previous == null;
                 for (int g = 0; g < groups.Count; g++)
                 {
@@ -160,6 +160,7 @@ namespace Stimulsoft.Report
                 if (next == null)
                     after.OfType<StiFooterBand>().ToList().ForEach(Print);
                 previous = current;
+                current = next;
             }
         }
 
