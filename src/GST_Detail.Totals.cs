@@ -20,7 +20,7 @@ namespace Reports
         /// print 110, while 100 and -100 print "-".
         /// </summary>
         public void Text39__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
-        { e.Value = Text39.TextFormat.Format(CheckExcelValue(sender, IIF(((GSTDetailRpt.Amount + GSTDetailRpt.GSTAmount) == (decimal)0), "-", (GSTDetailRpt.Amount + GSTDetailRpt.GSTAmount)))); }
+        { e.Value = Text39.TextFormat.Format(CheckExcelValue(sender, IIF(((GSTDetailRpt.Amount + GSTDetailRpt.GSTAmount) == 0), "-", (GSTDetailRpt.Amount + GSTDetailRpt.GSTAmount)))); }
         /// <summary>
         /// Links the line to its ledger entry by ledger number.
         /// </summary>
@@ -45,7 +45,7 @@ namespace Reports
             e.StoreToPrinted = true;
         }
         public string Text42_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
-        { return Text42.TextFormat.Format(CheckExcelValue(sender, (decimal)StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text42_Sum).GetValue(), typeof(decimal), true))); }
+        { return Text42.TextFormat.Format(CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text42_Sum.GetValue(), typeof(decimal), true))); }
         public void Text43__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             e.Value = "#%#{Sum(GroupHeaderBand3,GSTDetailRpt.Amount) + Sum(GroupHeaderBand3,GSTDetailRpt.GSTAmount)}";
@@ -56,7 +56,7 @@ namespace Reports
         /// Amounts 200 and 50 with GST 20 and 5 give 250 + 25 = 275.
         /// </summary>
         public string Text43_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
-        { return Text43.TextFormat.Format(CheckExcelValue(sender, ((decimal)StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text43_Sum1).GetValue(), typeof(decimal), true) + (decimal)StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text43_Sum2).GetValue(), typeof(decimal), true)))); }
+        { return Text43.TextFormat.Format(CheckExcelValue(sender, ((decimal)StiReport.ChangeType(Text43_Sum1.GetValue(), typeof(decimal), true) + (decimal)StiReport.ChangeType(Text43_Sum2.GetValue(), typeof(decimal), true)))); }
         public void Text44__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             e.Value = "#%#{IIF((Sum(GroupHeaderBand3,GSTDetailRpt.GSTAmount)) == 0,\"-\",(Sum(GroupHeaderBand3,GSTDetailRpt.GSTAmount)))}";
@@ -67,7 +67,7 @@ namespace Reports
         /// values, so a zero tax total prints "-".
         /// </summary>
         public string Text44_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
-        { return Text44.TextFormat.Format(CheckExcelValue(sender, IIF(((decimal)StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text44_Sum1).GetValue(), typeof(decimal), true) == (decimal)0), "-", (decimal)StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text44_Sum2).GetValue(), typeof(decimal), true)))); }
+        { return Text44.TextFormat.Format(CheckExcelValue(sender, IIF(((decimal)StiReport.ChangeType(Text44_Sum1.GetValue(), typeof(decimal), true) == 0), "-", (decimal)StiReport.ChangeType(Text44_Sum2.GetValue(), typeof(decimal), true)))); }
         /// <summary>
         /// Resets the Text22/25/27 sums and clears their text when the group starts, so totals do
         /// not carry over. These sums are fed in GroupHeaderBand1__Rendering and written in
@@ -75,14 +75,14 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand2__BeginRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text22_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text22).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text25_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text25).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text27_Sum1).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text27).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text27_Sum2).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text27).TextValue = "";
+            Text22_Sum.Init();
+            Text22.TextValue = "";
+            Text25_Sum.Init();
+            Text25.TextValue = "";
+            Text27_Sum1.Init();
+            Text27.TextValue = "";
+            Text27_Sum2.Init();
+            Text27.TextValue = "";
         }
         /// <summary>
         /// Resets the Text24/26/28 sums and clears their text. These sums are fed in
@@ -90,14 +90,14 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand1__BeginRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text24_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text24).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text26_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text26).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text28_Sum1).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text28).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text28_Sum2).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text28).TextValue = "";
+            Text24_Sum.Init();
+            Text24.TextValue = "";
+            Text26_Sum.Init();
+            Text26.TextValue = "";
+            Text28_Sum1.Init();
+            Text28.TextValue = "";
+            Text28_Sum2.Init();
+            Text28.TextValue = "";
         }
         /// <summary>
         /// Resets the tax-code totals. Init must run before the group's first CalcItem in
@@ -105,28 +105,28 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand4__BeginRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text42_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text42).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text43_Sum1).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text43).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text43_Sum2).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text43).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text44_Sum1).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text44).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text44_Sum2).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)Text44).TextValue = "";
+            Text42_Sum.Init();
+            Text42.TextValue = "";
+            Text43_Sum1.Init();
+            Text43.TextValue = "";
+            Text43_Sum2.Init();
+            Text43.TextValue = "";
+            Text44_Sum1.Init();
+            Text44.TextValue = "";
+            Text44_Sum2.Init();
+            Text44.TextValue = "";
         }
         public void GroupHeaderBand2__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)Text22).SetText(Text22_GetValue_End);
-            ((Stimulsoft.Report.Components.StiSimpleText)Text27).SetText(Text27_GetValue_End);
-            ((Stimulsoft.Report.Components.StiSimpleText)Text25).SetText(Text25_GetValue_End);
+            Text22.SetText(Text22_GetValue_End);
+            Text27.SetText(Text27_GetValue_End);
+            Text25.SetText(Text25_GetValue_End);
         }
         public void GroupHeaderBand1__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)Text24).SetText(Text24_GetValue_End);
-            ((Stimulsoft.Report.Components.StiSimpleText)Text28).SetText(Text28_GetValue_End);
-            ((Stimulsoft.Report.Components.StiSimpleText)Text26).SetText(Text26_GetValue_End);
+            Text24.SetText(Text24_GetValue_End);
+            Text28.SetText(Text28_GetValue_End);
+            Text26.SetText(Text26_GetValue_End);
         }
         /// <summary>
         /// Swaps the deferred placeholders for the final totals. This has to come after every
@@ -135,26 +135,26 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand4__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)Text42).SetText(Text42_GetValue_End);
-            ((Stimulsoft.Report.Components.StiSimpleText)Text44).SetText(Text44_GetValue_End);
-            ((Stimulsoft.Report.Components.StiSimpleText)Text43).SetText(Text43_GetValue_End);
+            Text42.SetText(Text42_GetValue_End);
+            Text44.SetText(Text44_GetValue_End);
+            Text43.SetText(Text43_GetValue_End);
         }
         /// <summary>
         /// Text25 sums the TotalAmount field rather than Amount plus GSTAmount as Text43 does.
         /// </summary>
         public void GroupHeaderBand1__Rendering(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text22_Sum).CalcItem(GSTDetailRpt.Amount);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text25_Sum).CalcItem(GSTDetailRpt.TotalAmount);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text27_Sum1).CalcItem(GSTDetailRpt.GSTAmount);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text27_Sum2).CalcItem(GSTDetailRpt.GSTAmount);
+            Text22_Sum.CalcItem(GSTDetailRpt.Amount);
+            Text25_Sum.CalcItem(GSTDetailRpt.TotalAmount);
+            Text27_Sum1.CalcItem(GSTDetailRpt.GSTAmount);
+            Text27_Sum2.CalcItem(GSTDetailRpt.GSTAmount);
         }
         public void GroupHeaderBand2__Rendering(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text24_Sum).CalcItem(GSTDetailRpt.Amount);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text26_Sum).CalcItem(GSTDetailRpt.TotalAmount);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text28_Sum1).CalcItem(GSTDetailRpt.GSTAmount);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text28_Sum2).CalcItem(GSTDetailRpt.GSTAmount);
+            Text24_Sum.CalcItem(GSTDetailRpt.Amount);
+            Text26_Sum.CalcItem(GSTDetailRpt.TotalAmount);
+            Text28_Sum1.CalcItem(GSTDetailRpt.GSTAmount);
+            Text28_Sum2.CalcItem(GSTDetailRpt.GSTAmount);
         }
         /// <summary>
         /// Adds each row to the tax-code totals. For Text43, Amount and GSTAmount go into separate
@@ -162,16 +162,16 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand3__Rendering(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text42_Sum).CalcItem(GSTDetailRpt.Amount);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text43_Sum1).CalcItem(GSTDetailRpt.Amount);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text43_Sum2).CalcItem(GSTDetailRpt.GSTAmount);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text44_Sum1).CalcItem(GSTDetailRpt.GSTAmount);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text44_Sum2).CalcItem(GSTDetailRpt.GSTAmount);
+            Text42_Sum.CalcItem(GSTDetailRpt.Amount);
+            Text43_Sum1.CalcItem(GSTDetailRpt.Amount);
+            Text43_Sum2.CalcItem(GSTDetailRpt.GSTAmount);
+            Text44_Sum1.CalcItem(GSTDetailRpt.GSTAmount);
+            Text44_Sum2.CalcItem(GSTDetailRpt.GSTAmount);
         }
         /// <summary>
         /// Fills Text12 once the whole report has been rendered.
         /// </summary>
         public void GST_DetailWordsToEnd__EndRender(object sender, System.EventArgs e)
-        { ((Stimulsoft.Report.Components.StiSimpleText)Text12).SetText(Text12_GetValue_End); }
+        { Text12.SetText(Text12_GetValue_End); }
     }
 }

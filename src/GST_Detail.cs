@@ -370,9 +370,7 @@ namespace Reports
         /// </summary>
         public void DataGSTDetailRpt__GetFilter(object sender, Stimulsoft.Report.Events.StiFilterEventArgs e)
         {
-            // ChangeType turns the field into a bool before it is negated, so the flag does not
-            // have to arrive as a typed bool.
-            e.Value = ! ((bool)ChangeType(GSTDetailRpt.IsSimplifiedTax,typeof(System.Boolean),true));
+            e.Value = !GSTDetailRpt.IsSimplifiedTax;
         }
 
         /// <summary>
@@ -817,7 +815,7 @@ namespace Reports
         {
             // Keeps only the simplified-tax rows. This is the mirror image of the DataGSTDetailRpt
             // filter.
-            e.Value =  (bool)ChangeType(GSTDetailRpt.IsSimplifiedTax,typeof(System.Boolean),true);
+            e.Value = GSTDetailRpt.IsSimplifiedTax;
         }
 
         public void Text33__GetHyperlink(object sender, Stimulsoft.Report.Events.StiValueEventArgs e)
